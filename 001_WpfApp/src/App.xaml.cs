@@ -1,0 +1,6 @@
+namespace WpfApp
+{
+    public partial class App
+    {
+    }
+}
