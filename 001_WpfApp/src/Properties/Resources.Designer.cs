@@ -9,7 +9,7 @@ namespace WpfApp.Properties {
     
     [GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [DebuggerNonUserCodeAttribute]
-    internal class Resources {
+    internal partial class Resources {
         
         private static System.Resources.ResourceManager resourceMan;
         
